@@ -11,6 +11,7 @@ namespace BradeVel.Drivers.TEL_UTLW.Tests
 	public class DriverPropertyTests
 	{
 		[Theory]
+		[InlineData("guiportsio", typeof(UTLW_Port))]
 		[InlineData("guibitdevice", typeof(UTLW_Device))]
 		[InlineData("guiworddevice", typeof(UTLW_Device))]
 		[InlineData("guidsystemdevice", typeof(UTLW_Device))]
