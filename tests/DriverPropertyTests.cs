@@ -12,6 +12,7 @@ namespace BradeVel.Drivers.TEL_UTLW.Tests
 	{
 		[Theory]
 		[InlineData("guiportsio", typeof(UTLW_Port))]
+		[InlineData("guimachinesio", typeof(UTLW_Machine))]
 		[InlineData("guibitdevice", typeof(UTLW_Device))]
 		[InlineData("guiworddevice", typeof(UTLW_Device))]
 		[InlineData("guidsystemdevice", typeof(UTLW_Device))]
