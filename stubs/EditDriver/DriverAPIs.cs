@@ -2,7 +2,6 @@
 // Only what the UT-LW driver's files and the example call; see README.md.
 namespace BradeVel.BaseClasses.EditDriver
 {
-	using System;
 	using System.Collections;
 	using System.Text.RegularExpressions;
 
