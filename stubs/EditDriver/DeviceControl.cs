@@ -89,10 +89,15 @@ namespace BradeVel.BaseClasses.EditDriver
 			}
 			string strAddress = (string)m_api["dev,address"];
 			byte[] item = null;
+			object device = null;
 			if ((strAddress != null) && (m_api.StringToDeviceItem(Convert.ToUInt16(m_api["dev,model"]), strAddress,
-				ref item, m_Separator != null) == 0) && (m_Tbl[item[2] | (item[3] << 8)] != null))
+				ref item, m_Separator != null) == 0))
 			{
-				ComboDeviceType.SelectedItem = m_Tbl[item[2] | (item[3] << 8)];
+				device = m_Tbl[item[2] | (item[3] << 8)];
+			}
+			if (device != null)
+			{
+				ComboDeviceType.SelectedItem = device;
 				udAddress.Value = item[4] | (item[5] << 8);
 				udBit.Value = item[6];
 			}
