@@ -63,14 +63,13 @@ namespace BradeVel.Drivers.TEL_UTLW.Tests
 		[Fact]
 		public void Default_RestoresTheDefaults()
 		{
-			using (Editor editor = new Editor("[node],gate=8"))
+			using (Editor editor = new Editor("[node],gate=8", "[node],model=1", "[node],dword=1", "[node],gpbit=0"))
 			{
 				DriverControl panel = editor.Open("guimachinesio");
-				((RadioButton)panel.ControlGet("rdClear")).Checked = true;
-				((ComboBox)panel.ControlGet("cbDWord")).SelectedIndex = 1;
 
 				((Button)panel.ControlGet("bnDefault")).PerformClick();
 				Assert.Null(editor.Api["[node],gate"]);
+				Assert.Null(editor.Api["[node],model"]);
 				Assert.Equal(0m, ((NumericUpDown)panel.ControlGet("numGate")).Value);
 				Assert.False(panel.ControlGet("numSelector").Enabled);
 				Assert.True(((RadioButton)panel.ControlGet("rdNotClear")).Checked);

@@ -91,5 +91,16 @@ namespace BradeVel.Drivers.TEL_UTLW.Tests
 				Assert.Contains("Consecutive stations: 2", summary);
 			}
 		}
+
+		[Fact]
+		public void Summary_OfANewDocument_ShowsTheDefaults()
+		{
+			using (Editor editor = new Editor())
+			{
+				string summary = (string)editor.Property.GetPropertySummary(1, "[sio,summary]");
+				Assert.Contains("Client station: 5", summary);
+				Assert.Contains("Server station: 4", summary);
+			}
+		}
 	}
 }

@@ -158,14 +158,22 @@ namespace BradeVel.BaseClasses.EditDriver
 		}
 
 		/// <summary>
-		/// このパネルが交換する設定を削除し、既定値に戻します。
+		/// このパネルが交換するセクション ("[node]," など) の設定を全て削除し、既定値に戻します。
 		/// </summary>
 		/// <param name="bUpdate">trueでコントロールに既定値を表示</param>
 		public void SetDefaultValue(bool bUpdate)
 		{
+			ArrayList sections = new ArrayList();
 			foreach (string key in m_Keys)
 			{
-				m_api[key] = null;
+				sections.Add(key.Substring(0, key.IndexOf(',') + 1));
+			}
+			foreach (string key in new ArrayList(m_api.Keys))
+			{
+				if (sections.Contains(key.Substring(0, key.IndexOf(',') + 1)))
+				{
+					m_api[key] = null;
+				}
 			}
 			if (bUpdate)
 			{
@@ -174,10 +182,11 @@ namespace BradeVel.BaseClasses.EditDriver
 		}
 
 		/// <summary>
-		/// 設定概要 (1行に「項目名: 値」、キー順)
+		/// 設定概要 (1行に「項目名: 値」、キー順)。既定値を知るため先にパネルを読込みます。
 		/// </summary>
 		public object GetSummary()
 		{
+			DoDataExchange(false);
 			ArrayList keys = new ArrayList(m_TitleTbl.Keys);
 			keys.Sort();
 			StringBuilder summary = new StringBuilder();
