@@ -25,9 +25,9 @@ namespace BradeVel.BaseClasses.EditDriver
 		/// </summary>
 		private string m_Group = null;
 		/// <summary>
-		/// このパネルが交換するキー
+		/// このパネルが交換するキーのセクション ("[node]," など)
 		/// </summary>
-		private ArrayList m_Keys = new ArrayList();
+		private ArrayList m_Sections = new ArrayList();
 
 		/// <summary>
 		/// ドキュメントのドライバ設定
@@ -131,9 +131,10 @@ namespace BradeVel.BaseClasses.EditDriver
 		/// <param name="current">コントロールの現在の値</param>
 		private string LoadValue(string key, string current)
 		{
-			if (!m_Keys.Contains(key))
+			string section = key.Substring(0, key.IndexOf(',') + 1);
+			if (!m_Sections.Contains(section))
 			{
-				m_Keys.Add(key);
+				m_Sections.Add(section);
 			}
 			string value = null;
 			if ((m_api.GetDefaultProperty(key, ref value) != 0) && (current != null))
@@ -163,14 +164,9 @@ namespace BradeVel.BaseClasses.EditDriver
 		/// <param name="bUpdate">trueでコントロールに既定値を表示</param>
 		public void SetDefaultValue(bool bUpdate)
 		{
-			ArrayList sections = new ArrayList();
-			foreach (string key in m_Keys)
-			{
-				sections.Add(key.Substring(0, key.IndexOf(',') + 1));
-			}
 			foreach (string key in new ArrayList(m_api.Keys))
 			{
-				if (sections.Contains(key.Substring(0, key.IndexOf(',') + 1)))
+				if (m_Sections.Contains(key.Substring(0, key.IndexOf(',') + 1)))
 				{
 					m_api[key] = null;
 				}
