@@ -36,6 +36,11 @@ namespace BradeVel.Drivers.TEL_UTLW.Example
 			for (int i = 1; i < args.Length; i++)
 			{
 				string[] setting = args[i].Split(new char[] { '=' }, 2);
+				if (setting.Length < 2)
+				{
+					Console.Error.WriteLine("usage: example <group> [key=value ...]");
+					return 2;
+				}
 				api[setting[0]] = setting[1];
 			}
 
