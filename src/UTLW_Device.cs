@@ -246,7 +246,7 @@ namespace BradeVel.Drivers.TEL_UTLW
 
 						byte[] item = null;
 
-						if(m_api.StringToDeviceItem((ushort)usModel, (string)strAddress, ref item, bBitAddress) == (uint)TEL_DLL.ReturnCode.NO_ERROR)
+						if(m_api.StringToDeviceItem(usModel, strAddress, ref item, bBitAddress) == (uint)TEL_DLL.ReturnCode.NO_ERROR)
 						{
 							//システムエリアデバイスグループの場合は有効なシステムエリアのみ
 							if ((Group != "guidsystemdevice") || m_api.IsSystemDeviceItem(item))
