@@ -76,7 +76,6 @@ namespace BradeVel.Drivers.TEL_UTLW
 			// ストップビット:コントロール非活性
 			ControlEnable("lbFlow", false);
 			// === CONTROL
-			ComboBox	cbSpeed = (ComboBox)ControlGet("cbSpeed");
 			// グループボックスサイズ調整
 			gpServer.Visible = false;
 			gpClient.Location = new Point(0, ControlGet("lbRetry").Location.Y);
